@@ -16,6 +16,6 @@ public class About : MonoBehaviour
     public void Scene()
     {
         // Loads by exact scene name, which must be listed in the build settings.
-        UnityEngine.SceneManagement.SceneManager.LoadScene("About");
+        SceneManager.LoadScene("About");
     }
 }
